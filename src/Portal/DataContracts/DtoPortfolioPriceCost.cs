@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using talnerex.SPS.Contracts.LicenseManager.DataContracts;
-using talnerex.SPS.Contracts.Utils;
 
 
 namespace talnerex.SPS.Contracts.Portal.DataContracts

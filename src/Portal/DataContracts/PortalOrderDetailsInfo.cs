@@ -5,7 +5,6 @@ namespace talnerex.SPS.Contracts.Portal.DataContracts
     using System;
     using System.Runtime.Serialization;
 
-    using Valnonex.Client.SPS.PortalCommonInterfaces;
     #endregion
     /// <summary>
     /// Order costs split by payment cycle. Total and TotalPurchaseAndOneTimeCosts are recomputed on

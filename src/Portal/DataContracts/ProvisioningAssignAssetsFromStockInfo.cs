@@ -4,8 +4,6 @@ namespace talnerex.SPS.Contracts.Portal.DataContracts
 
     using System;
 
-    using Valnonex.Client.CommonDialogs;
-
     #endregion
 
     /// <summary>

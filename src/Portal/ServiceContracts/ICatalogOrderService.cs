@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.ServiceModel.Web;
 using talnerex.SPS.Contracts.Portal.DataContracts;
 using talnerex.SPS.Contracts.ServiceManager.DataContracts;
-using talnerex.SPS.Contracts.Utils;
 using talnerex.SPS.Contracts.Portal.DataContracts.CatalogOrder;
 
 namespace talnerex.SPS.Contracts.Portal.ServiceContracts

@@ -1,15 +1,20 @@
 using System;
+using talnerex.SPS.Contracts.ServiceManager.ServiceContracts;
 
 namespace talnerex.SPS.Contracts.ServiceManager.DataContracts
 {
 	/// <summary>
-	/// Numbering starts at 1, so the default value 0 matches no member.
+	/// Numbering starts at 1, so the default value 0 matches no member. Incident, Problem and
+	/// Task are tied to their info contract and service interface through TicketTypeMetadata.
 	/// </summary>
 	public enum GlobalConfigurationTicketType
 	{
+		[TicketTypeMetadata(typeof(IncidentInfo), typeof(IIncidentService))]
 		Incident = 1,
+		[TicketTypeMetadata(typeof(ProblemInfo), typeof(IProblemService))]
 		Problem = 2,
 		Change = 3,
+		[TicketTypeMetadata(typeof(TaskInfo), typeof(ITaskService))]
 		Task = 4,
 		KBArticle = 5,
 		Ticket = 6,

@@ -1,0 +1,9 @@
+using System;
+
+namespace talnerex.SPS.Contracts.AssetManager.DataContracts
+{
+    [Serializable]
+    public class EnrollmentUserInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace talnerex.SPS.Contracts.ComplianceRules.DataContracts
+{
+    [Serializable]
+    public class ScriptParameter
+    {
+    }
+}
