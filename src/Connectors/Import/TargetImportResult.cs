@@ -46,8 +46,8 @@ namespace talnerex.SPS.Contracts.Connectors.Import
         }
 
         /// <summary>
-        /// This is System.Action, the delegate type, used as the generic argument to
-        /// ResultRecordCollection.
+        /// This is the import Action enum of this namespace (not System.Action), used as the
+        /// generic argument to ResultRecordCollection.
         /// </summary>
         private ResultRecordCollection<Action> _records;
         public ResultRecordCollection<Action> Records
