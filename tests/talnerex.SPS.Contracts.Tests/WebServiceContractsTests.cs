@@ -83,13 +83,13 @@ namespace talnerex.SPS.Contracts.Tests
 				return new ServiceInfoDetail { ServiceName = "Detail " + serviceId, AvailabeToUser = true };
 			}
 
-			public System.IO.Stream ExportCatalogItems(Guid[] catalogObjectIDs)
+			public Stream ExportCatalogItems(Guid[] catalogObjectIDs)
 			{
 				Received.Add(string.Join(",", catalogObjectIDs));
 				return new MemoryStream(Encoding.UTF8.GetBytes("exported:" + catalogObjectIDs.Length));
 			}
 
-			public CatalogItemImportResult ImportCatalogItems(System.IO.Stream xlSream)
+			public CatalogItemImportResult ImportCatalogItems(Stream xlSream)
 			{
 				var buffer = new MemoryStream();
 				xlSream.CopyTo(buffer);
@@ -104,7 +104,7 @@ namespace talnerex.SPS.Contracts.Tests
 			public void UpdateCatalogsRanking(Guid[] catalogsId) => throw new NotImplementedException();
 			public void ClearCatalogsCache() => throw new NotImplementedException();
 			public Guid CopyCatalog(CopyCatalogInfo copyCatalogInfo) => throw new NotImplementedException();
-			public System.IO.Stream PrepareCatalogItemsTemplate() => throw new NotImplementedException();
+			public Stream PrepareCatalogItemsTemplate() => throw new NotImplementedException();
 		}
 
 		[Fact]
