@@ -146,6 +146,28 @@ namespace talnerex.SPS.Contracts.Tests
 			var sentRating = FromJson<RatingInfo>(ToJson(new RatingInfo { AcceptChild = false, EntityType = "SPSActivityTypeProblem" }));
 			Assert.False(sentRating.AcceptChild);
 			Assert.Equal("SPSActivityTypeProblem", sentRating.EntityType);
+			Assert.Equal(RatingItem.Good, ViaXml(new RatingInfo { Rate = RatingItem.Good }).Rate);
+			Assert.Equal(AnnouncementVisibility.Timespan, ViaXml(AnnouncementVisibility.Timespan));
+		}
+
+		[Fact]
+		public void MailsAndApprovalsKeepTheirOwnMembers()
+		{
+			var type = Guid.NewGuid();
+			var ticket = Guid.NewGuid();
+			var activityMail = ViaXml(new ActivityEmailInfo(new EmailInfo { Subject = "Ticket T-1" }, type, ticket));
+			Assert.Equal("Ticket T-1", activityMail.Subject);
+			Assert.Equal(type, activityMail.TypeId);
+			Assert.Equal(ticket, activityMail.ObjectId);
+
+			var kbMail = ViaXml(new KbEmailInfo { AddLinkToPortal = true, KbObjId = ticket, KbUrl = "kb/vpn" });
+			Assert.True(kbMail.AddLinkToPortal);
+			Assert.Equal(ticket, kbMail.KbObjId);
+			Assert.Equal("kb/vpn", kbMail.KbUrl);
+
+			var approval = ViaXml(new FinishOrderApprovalInfo { Reason = "budget", OrdersObjectId = new[] { ticket } });
+			Assert.Equal("budget", approval.Reason);
+			Assert.Equal(ticket, Assert.Single(approval.OrdersObjectId));
 		}
 
 		#endregion

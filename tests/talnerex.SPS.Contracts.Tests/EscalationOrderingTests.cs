@@ -55,7 +55,7 @@ namespace talnerex.SPS.Contracts.Tests
 		}
 
 		[Fact]
-		public void NullSecondSortsFirst()
+		public void NullsSortFirst()
 		{
 			var a = At(9, 8);
 			ActivityEscalationData none = null;
@@ -65,6 +65,16 @@ namespace talnerex.SPS.Contracts.Tests
 			Assert.False(a == none);
 			Assert.False(a.Equals((object)null));
 			Assert.Equal(0, ActivityEscalationData.CompareTo(null, null));
+			Assert.Equal(-1, ActivityEscalationData.CompareTo(none, a));
+			Assert.False(none == a);
+			Assert.True(none < a);
+
+			var noSolution = new ActivityEscalationData { ReactionPoint = a.ReactionPoint };
+			var noReaction = new ActivityEscalationData { SolutionPoint = a.SolutionPoint };
+			Assert.Equal(-1, noSolution.CompareTo(a));
+			Assert.Equal(1, a.CompareTo(noSolution));
+			Assert.Equal(-1, noReaction.CompareTo(a));
+			Assert.Equal(1, a.CompareTo(noReaction));
 		}
 	}
 }

@@ -49,6 +49,17 @@ namespace talnerex.SPS.Contracts.Tests
 			Assert.Equal(SchemaRelationType.Picklist, picklist.Type);
 		}
 
+		[Fact]
+		public void EachTicketMemberHasItsOwnSchemaAttribute()
+		{
+			foreach (var info in new[] { typeof(TaskInfo), typeof(ChangeInfo), typeof(ProblemInfo), typeof(IncidentInfo) })
+			{
+				var attributes = info.GetProperties().SelectMany(p => p.GetCustomAttributes(typeof(AssociatedSchemaAttribute), false).Cast<AssociatedSchemaAttribute>())
+					.Select(a => a.SchemaName + "." + a.AttributeName).ToList();
+				Assert.Equal(attributes.Count, attributes.Distinct().Count());
+			}
+		}
+
 		[Theory]
 		[InlineData(GlobalConfigurationTicketType.Incident, typeof(IncidentInfo), typeof(IIncidentService))]
 		[InlineData(GlobalConfigurationTicketType.Problem, typeof(ProblemInfo), typeof(IProblemService))]

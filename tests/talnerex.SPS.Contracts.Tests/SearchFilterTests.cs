@@ -75,7 +75,7 @@ namespace talnerex.SPS.Contracts.Tests
 			var search = new KBSearchAdvanced { FulltextTerm = "ab" };
 			Assert.True(search.IsSimpleSearch);
 			Assert.Equal("DummyPhraseToAvoidResults", search.FulltextTerm);
-			Assert.True(search.IsValid);
+			Assert.False(search.IsValid);
 
 			search.Type = 2;
 			Assert.False(search.IsSimpleSearch);

@@ -153,7 +153,7 @@ namespace talnerex.SPS.Contracts.Tests
 			public AddToCartResult AddServices(ShoppingCartItemInfo[] items)
 			{
 				Items = items;
-				return new AddToCartResult { ServicesId = items.Select(i => i.ServiceId).ToArray(), ServiceName = "not sent" };
+				return new AddToCartResult { ServicesId = items.Select(i => i.ServiceId).ToArray(), ServiceName = "Dock", MissingRequiredServices = new[] { new RequiredServiceInfo { Name = "Docking station" } } };
 			}
 
 			public Guid CreateOrderFromShoppingCart(OrderInfo info) => throw new NotImplementedException();
@@ -213,7 +213,8 @@ namespace talnerex.SPS.Contracts.Tests
 			Assert.Equal(new[] { 0, 3 }, orders.Items.Select(i => i.Amount));
 			Assert.Null(orders.Items[0].Comment);
 			Assert.Contains("\"ServicesId\":[\"" + service + "\",\"" + service + "\"]", answer);
-			Assert.DoesNotContain("not sent", answer);
+			Assert.Contains("\"ServiceName\":\"Dock\"", answer);
+			Assert.Contains("\"Name\":\"Docking station\"", answer);
 		}
 
 		#endregion

@@ -27,6 +27,7 @@ namespace talnerex.SPS.Contracts.Portal.DataContracts
         /// <summary>
         /// Readable name of service, that caused error
         /// </summary>
+        [DataMember]
         public string ServiceName { get; set; }
         /// <summary>
         /// Names of services, which aren't valid for current assignment
@@ -36,6 +37,7 @@ namespace talnerex.SPS.Contracts.Portal.DataContracts
         /// <summary>
         /// Info about missing required services
         /// </summary>
+        [DataMember]
         public RequiredServiceInfo[] MissingRequiredServices { get; set; }
     }
 }

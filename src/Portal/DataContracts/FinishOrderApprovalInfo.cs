@@ -7,8 +7,7 @@ namespace talnerex.SPS.Contracts.Portal.DataContracts
 
     #endregion
     /// <summary>
-    /// Marked DataContract, but neither property carries DataMember, so the DataContractSerializer
-    /// sends neither Reason nor OrdersObjectId.
+    /// Reason and order ids of a finished order approval.
     /// </summary>
     [Serializable]
     [DataContract]
@@ -24,8 +23,10 @@ namespace talnerex.SPS.Contracts.Portal.DataContracts
             this.OrdersObjectId = new Guid[0];
         }
 
+        [DataMember]
         public string Reason { get; set; }
 
+        [DataMember]
         public Guid[] OrdersObjectId { get; set; }
     }
 }

@@ -38,11 +38,13 @@ namespace talnerex.SPS.Contracts.ServiceManager.DataContracts
         /// Gets or sets the TypeId for determining the mail template
         /// will only be set if it has been determined during an sendmail action
         /// </summary>
+        [DataMember]
         public Guid TypeId { get; set; }
 
         /// <summary>
         /// Gets or sets the ObjectId for generating the mail contents and data
         /// </summary>
+        [DataMember]
         public Guid ObjectId { get; set; }
     }
 }

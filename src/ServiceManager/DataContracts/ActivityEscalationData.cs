@@ -95,25 +95,26 @@ namespace talnerex.SPS.Contracts.ServiceManager.DataContracts
             //in case of null, set the other pointer lower
             if (ReferenceEquals(null, second))
             {
-                // A null second sorts before any non-null first; with both null they are equal. A
-                // null first with a non-null second is not handled here and throws
-                // NullReferenceException on the property access below.
+                // A null second sorts before any non-null first; with both null they are equal.
                 return ReferenceEquals(null, first) ? 0 : 1;
             }
 
-            // compare by SolutionPoint
-            if (first.SolutionPoint < second.SolutionPoint)
+            if (ReferenceEquals(null, first))
             {
-                // Nullable comparison: < is false when either SolutionPoint is null, so null
-                // points never sort lower. Null == null, however, counts as equal in the checks
-                // below.
+                return -1;
+            }
+
+            // compare by SolutionPoint
+            if (Nullable.Compare(first.SolutionPoint, second.SolutionPoint) < 0)
+            {
+                // A null point sorts before any value; null == null counts as equal below.
                 return -1;
             }
 
             // ReactionPoint decides only when SolutionPoint matches, e.g. equal solution points
             // with 08:00 vs 09:00 reactions give -1.
             if (first.SolutionPoint == second.SolutionPoint
-              && first.ReactionPoint < second.ReactionPoint)
+              && Nullable.Compare(first.ReactionPoint, second.ReactionPoint) < 0)
             {
                 return -1;
             }
@@ -123,9 +124,7 @@ namespace talnerex.SPS.Contracts.ServiceManager.DataContracts
                 return 0;
             }
 
-            // Every remaining case returns 1, including where one point is null and the other is
-            // not. Then a.CompareTo(b) and b.CompareTo(a) can both be 1, so sorting with nulls
-            // present has no consistent order.
+            // Every remaining case follows the second point.
             return 1;
         }
 
@@ -172,8 +171,7 @@ namespace talnerex.SPS.Contracts.ServiceManager.DataContracts
         /// <returns> true if this object and value represent the same value; otherwise, false.</returns>
         public static bool operator ==(ActivityEscalationData first, ActivityEscalationData second)
         {
-            // Overloaded == compares values, so checking an instance against null needs
-            // ReferenceEquals; x == null with x null on the left throws inside CompareTo.
+            // Overloaded == compares values; x == null is true only when x is null.
             return Equals(first, second);
         }
 

@@ -134,7 +134,7 @@ namespace talnerex.SPS.Contracts.ServiceManager.DataContracts
 
 		public bool IsValid
 		{
-			get { return !IsSimpleSearch || !string.IsNullOrEmpty(FulltextTerm); }
+			get { return !IsSimpleSearch || !string.IsNullOrEmpty(_fulltextTerm); }
 		}
 
 		public int MaxItemsCount { get; set; }

@@ -352,7 +352,7 @@ namespace talnerex.SPS.Contracts.ServiceManager.DataContracts
 		/// The configuration items.
 		/// </value>
 		[DataMember]
-		[AssociatedSchemaAttribute("SPSActivityClassBase", "AttachedUsers")]
+		[AssociatedSchemaAttribute("SPSActivityClassBase", "ConfigurationItems")]
 		[SchemaRelation(Name = "SPSCommonClassBase", Type = SchemaRelationType.Association)]
 		public Guid[] ConfigurationItems { get; set; }
 
