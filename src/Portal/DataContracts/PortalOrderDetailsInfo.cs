@@ -54,7 +54,7 @@ namespace talnerex.SPS.Contracts.Portal.DataContracts
             {
                 // Annualises each cycle. For example, monthly 10, quarterly 5, semi-annual 20 and
                 // annual 100 give 120+20+40+100 = 280.
-                return _monthlyRecurringCosts * 12 + _quarterlyRecurringCosts * 4 + _semiAnnualRecurringCosts * 2 + this._annualRecurringCosts;
+                return _monthlyRecurringCosts * 12 + _quarterlyRecurringCosts * 4 + _semiAnnualRecurringCosts * 2 + _annualRecurringCosts;
             }
 
             // The empty setter lets the property be a DataMember. Any value received is discarded
@@ -196,8 +196,7 @@ namespace talnerex.SPS.Contracts.Portal.DataContracts
         {
             // The Unix epoch in UTC is the default. An omitted DecidedDate therefore arrives as
             // the epoch, not null.
-            var defaultValue = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-            DecidedDate = defaultValue;
+            DecidedDate = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
         }
 
         [DataMember]

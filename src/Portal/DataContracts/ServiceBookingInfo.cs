@@ -220,8 +220,7 @@ namespace talnerex.SPS.Contracts.Portal.DataContracts
                 // Array covariance turns ServiceBookingInfo[] into IServiceBookingCostInfo[] with
                 // no copy. The result is the same array, so writing an element of another
                 // IServiceBookingCostInfo type into it throws ArrayTypeMismatchException.
-                IServiceBookingCostInfo[] childs = _childServices;
-                return childs;
+                return _childServices;
             }
         }
 
@@ -341,10 +340,7 @@ namespace talnerex.SPS.Contracts.Portal.DataContracts
 
         [System.Runtime.Serialization.DataMember]
         public ServiceInfo Service { get; set; }
-        /// <summary>
-        /// Returns Service itself, or null when Service is null.
-        /// </summary>
-        IServiceCostInfo IServiceBookingCostInfo.Service => Service != null ? Service : null;
+        IServiceCostInfo IServiceBookingCostInfo.Service => Service;
 
         /// <summary>
         /// Nullable, but SetDefaults fills it with the epoch, so null appears only when null is

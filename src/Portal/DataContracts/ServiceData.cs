@@ -289,8 +289,8 @@ namespace talnerex.SPS.Contracts.Portal.DataContracts
             decimal totalPurchaseAndOneTimeCosts,
             decimal totalInstallationCosts)
         {
-            GetPaymentString(totalRecurringCostsInOneYearLabel, totalPurchaseAndOneTimeCostsLabel, totalInstallationCostsLabel,
-                             totalRecurringCostsInOneYear, totalPurchaseAndOneTimeCosts, totalInstallationCosts);
+            ChoosePaymentLabel(totalRecurringCostsInOneYearLabel, totalPurchaseAndOneTimeCostsLabel, totalInstallationCostsLabel,
+                               totalRecurringCostsInOneYear, totalPurchaseAndOneTimeCosts, totalInstallationCosts);
         }
 
         /// <summary>
@@ -299,7 +299,7 @@ namespace talnerex.SPS.Contracts.Portal.DataContracts
         /// the installation label. When all totals are zero or negative, PaymentLabel keeps its
         /// previous value, and it stays null if it was never set.
         /// </summary>
-        void GetPaymentString(
+        void ChoosePaymentLabel(
              string totalRecurringCostsInOneYearLabel,
              string totalPurchaseAndOneTimeCostsLabel,
              string totalInstallationCostsLabel,

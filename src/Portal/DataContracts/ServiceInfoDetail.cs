@@ -205,14 +205,14 @@ namespace talnerex.SPS.Contracts.Portal.DataContracts
 		/// </summary>
 		public void AddRequiredServices(ServiceInfo info)
 		{
-			var ss = new List<ServiceInfo>();
+			var services = new List<ServiceInfo>();
 			if (_requiredServices != null)
 			{
-				ss.AddRange(_requiredServices);
+				services.AddRange(_requiredServices);
 			}
 
-			ss.Add(info);
-			_requiredServices = ss.ToArray();
+			services.Add(info);
+			_requiredServices = services.ToArray();
 		}
 
 		#endregion Instance Members 

@@ -150,7 +150,7 @@ namespace talnerex.SPS.Contracts.Portal.ServiceContracts
 		[WebInvoke(Method = "POST",
 			ResponseFormat = WebMessageFormat.Json,
 			RequestFormat = WebMessageFormat.Json)]
-		Contracts.Portal.DataContracts.MobileTargetInfo GetMobileTargetInfo(RequestTargetInfo info);
+		MobileTargetInfo GetMobileTargetInfo(RequestTargetInfo info);
 
 		/// <summary>
 		/// Gets progress chains for order bookings.
