@@ -67,11 +67,8 @@ namespace talnerex.SPS.Contracts.ServiceManager.DataContracts
 		CloseAutomatically = 72,
 		AssignTicket = 73,
 		
-		/// <summary>
-		/// The hex literals equal 80 and 81, continuing up to 82.
-		/// </summary>
-		PhoneCallWasAnswered = 0x50,  //80
-        PhoneCallWasNotAnswered = 0x51, //81
+		PhoneCallWasAnswered = 80,
+        PhoneCallWasNotAnswered = 81,
 
 		TicketWillBeProgressedAfterProvisioning = 82,
 		TicketWillBeClosedAfterProvisioning = 83,

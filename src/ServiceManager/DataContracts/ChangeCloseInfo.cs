@@ -38,8 +38,8 @@ namespace talnerex.SPS.Contracts.ServiceManager.DataContracts
         /// </summary>
         public ChangeCloseInfo()
         {
-            // setting always to done by default
-            ClosingReason = 10010;
+            // completed by default
+            ClosingReason = (int)ChangeCloseReason.Completed;
         }
 
         /// <summary>

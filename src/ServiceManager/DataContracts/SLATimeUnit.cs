@@ -3,13 +3,12 @@ namespace talnerex.SPS.Contracts.ServiceManager.DataContracts
 	public enum SLATimeUnit
 	{
 		/// <summary>
-		/// The hex literals are 30, 40 and 50. With Minute at 10 and Hour at 20, the units step by
-		/// 10 in size order.
+		/// The units step by 10 in size order, from Minute at 10 to Year at 50.
 		/// </summary>
-		Day = 0x1e,
-		Month = 0x28,
+		Day = 30,
+		Month = 40,
 		Hour = 20,
-		Year = 0x32,
+		Year = 50,
 		Minute = 10
 	}
 }

@@ -44,8 +44,8 @@ namespace talnerex.SPS.Contracts.ServiceManager.DataContracts
         private void SetDefaults()
         {
             _errorType = 0;
-            _reason = 407;
-            _activityAction = 8;
+            _reason = (int)IncidentCloseReason.Other;
+            _activityAction = (int)DataContracts.ActivityAction.Close;
         }
 
         #endregion
