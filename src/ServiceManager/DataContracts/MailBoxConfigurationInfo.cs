@@ -45,7 +45,7 @@ namespace talnerex.SPS.Contracts.ServiceManager.DataContracts
 		public MailBoxConfigurationInfo()
 		{
 			// Defaults: message folders for both reading and moving, SSL on, absence mails
-			// ignored, and incidents as the ticket type. ServerType stays at InHouse, its zero
+			// ignored, and incidents as the ticket type. ServerType stays at IMAP4, its zero
 			// value.
 			_folderType = GlobalConfigurationMailFolderType.MessageFolder;
 			_moveToFolderType = GlobalConfigurationMailFolderType.MessageFolder;

@@ -24,7 +24,7 @@ namespace talnerex.SPS.Contracts.ServiceManager.DataContracts.KBArticle
         /// </summary>
         int _allowRating;
         string _typeId;
-        string _createorFirstName;
+        string _creatorFirstName;
         string _creatorLastName;
         Guid _objectId;
         #endregion
@@ -101,10 +101,8 @@ namespace talnerex.SPS.Contracts.ServiceManager.DataContracts.KBArticle
         [DataMember]
         public string CreatorFirstName
         {
-            // The backing field name is misspelled, but only the property name is serialized, so
-            // renaming the field does not affect the wire.
-            get { return _createorFirstName; }
-            set { _createorFirstName = value; }
+            get { return _creatorFirstName; }
+            set { _creatorFirstName = value; }
         }
 
         [DataMember]
