@@ -12,9 +12,6 @@ namespace talnerex.SPS.Contracts.Workflows
         LicenseManager = 4,
         System = 5,
         Custom = 6,
-        /// <summary>
-        /// The hex literal is 10001.
-        /// </summary>
-        ChangeManagement = 0x2711
+        ChangeManagement = 10001
 	}
 }

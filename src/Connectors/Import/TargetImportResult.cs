@@ -32,9 +32,9 @@ namespace talnerex.SPS.Contracts.Connectors.Import
             get
             {
                 bool hasChanges = false;
-                foreach (var rRecord in Records)
+                foreach (var record in Records)
                 {
-                    if (rRecord.Count > 0)
+                    if (record.Count > 0)
                     {
                         hasChanges = true;
                         break;

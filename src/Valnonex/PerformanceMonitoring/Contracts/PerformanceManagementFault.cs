@@ -43,8 +43,8 @@ namespace Valnonex.PerformanceMonitoring.Contracts
 
         public override string ToString()
         {
-            // Formats the code as its integer value, e.g. "3: Service encountered an error" if
-            // ServerError were 3.
+            // Formats the code as its integer value, e.g. "100: Service encountered an error" for
+            // ServerError.
             return string.Format("{0}: {1}", (int)FaultCode, Message);
         }
     }
